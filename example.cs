@@ -1,4 +1,4 @@
-#:project src/__
+#:project src/Com.Garravik.MES.App
 using System.Data;
 using ApServerProvider;
 using Com.Garravik.MES.App;
